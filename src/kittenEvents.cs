@@ -1,4 +1,3 @@
-[global::System.Serializable]
 public class kittenEvents : global::UnityEngine.MonoBehaviour
 {
     public kittenEvents()

@@ -1,4 +1,3 @@
-[global::System.Serializable]
 public class kittenIthcing : global::UnityEngine.MonoBehaviour
 {
     public kittenIthcing()

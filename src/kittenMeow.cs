@@ -1,4 +1,3 @@
-[global::System.Serializable]
 public class kittenMeow : global::UnityEngine.MonoBehaviour
 {
     public kittenMeow()
